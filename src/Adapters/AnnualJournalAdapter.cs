@@ -1,15 +1,12 @@
 using System;
 using System.Data;
 using Ice.Lib.Searches;
-using Ice.Lib.Customization;
 using Ice.Lib.Framework;
 using Ice.Lib.ExtendedProps;
-using Ice.Lib.BusinessWorks;
 using Erp.Proxy.Rpt;
 using Erp.Rpt;
 using Ice.Bpm;
 using Ice.Bpm.Context;
-using Epicor.ServiceModel.Channels;
 using Ice.Core;
 
 namespace Erp.Adapters

@@ -12,8 +12,6 @@ using Ice.Common;
 using Ice.UI.FormFunctions;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Erp.UI.Shared;
-using Erp.Contracts.BO;
 
 namespace Erp.UI.Rpt.AnnualJournalRpt
 {

@@ -2,7 +2,6 @@ using Ice.Lib.Framework;
 using Ice.Lib.ExtendedProps;
 using System.Windows.Forms;
 using Ice.UI.FormFunctions;
-using Erp.UI.Shared;
 
 namespace Erp.UI.Rpt.AnnualJournalRpt
 {

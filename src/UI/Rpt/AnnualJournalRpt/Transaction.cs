@@ -11,7 +11,6 @@ using Ice.Lib.ExtendedProps;
 
 using Erp.BO;
 using Erp.Adapters;
-using Erp.UI.Shared;
 
 namespace Erp.UI.Rpt.AnnualJournalRpt
 {
