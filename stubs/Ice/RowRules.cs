@@ -6,7 +6,7 @@ using System.Data;
 
 namespace Ice.Lib.ExtendedProps
 {
-    public enum RuleCondition { Equals, NotEqual, GreaterThan }
+    public enum RuleCondition { Equals, NotEqual }
     public enum SettingStyle { ReadOnly }
 
     public class RuleAction
@@ -38,12 +38,10 @@ namespace Ice.Lib.ExtendedProps
         internal bool Holds(DataRowView row)
         {
             object cell = row[column];
-            int comparison = IsNumber(cell) && IsNumber(value)
-                ? Convert.ToDecimal(cell).CompareTo(Convert.ToDecimal(value))
-                : string.CompareOrdinal(Convert.ToString(cell), Convert.ToString(value));
-            return condition == RuleCondition.Equals ? comparison == 0
-                : condition == RuleCondition.NotEqual ? comparison != 0
-                : comparison > 0;
+            bool equal = IsNumber(cell) && IsNumber(value)
+                ? Convert.ToDecimal(cell) == Convert.ToDecimal(value)
+                : Convert.ToString(cell) == Convert.ToString(value);
+            return condition == RuleCondition.Equals ? equal : !equal;
         }
 
         static bool IsNumber(object o) => o is IConvertible c && c.GetTypeCode() >= TypeCode.SByte && c.GetTypeCode() <= TypeCode.Decimal;

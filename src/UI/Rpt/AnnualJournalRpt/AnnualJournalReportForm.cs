@@ -777,6 +777,7 @@ namespace Erp.UI.Rpt.AnnualJournalRpt
 			// combo.
 			string strArchiveList = trans.GetRptArchiveList();
 			Ice.Lib.Framework.FormFunctions.ComboFillDescrp(strArchiveList, dtArchiveList, mainPanel1.detailPanel1.cboArchive, true);
+			setDefaultBook();
 			
 			//Load in parameters that will go to screen.
 			trans.loadParams();

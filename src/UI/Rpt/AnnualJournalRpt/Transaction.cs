@@ -200,9 +200,9 @@ namespace Erp.UI.Rpt.AnnualJournalRpt
         /// </summary>
         private void setupRowRules()
         {
-            // Once a schedule is chosen, RecurringTask becomes read-only. Once a task number is
+            // While no schedule is chosen (0), RecurringTask is read-only. Once a task number is
             // set, the schedule becomes read-only.
-            RowRule rr1 = new RowRule("AgentSchedNum", RuleCondition.GreaterThan, 0);
+            RowRule rr1 = new RowRule("AgentSchedNum", RuleCondition.Equals, 0);
             rr1.AddAction(RuleAction.AddControlSettings(this, "ReportParam.RecurringTask", SettingStyle.ReadOnly));
             ReportParmsView.AddRowRule(rr1);
 
@@ -210,16 +210,16 @@ namespace Erp.UI.Rpt.AnnualJournalRpt
             rr2.AddAction(RuleAction.AddControlSettings(this, "ReportParam.AgentSchedNum", SettingStyle.ReadOnly));
             ReportParmsView.AddRowRule(rr2);
 
-            // When ReportOption is "F", the fiscal year, suffix and period fields are read-only.
-            // When it is "D", the date and date-token fields are read-only.
-            RowRule rr3 = new RowRule("ReportOption", RuleCondition.Equals, "F");
+            // When ReportOption is "D", the fiscal year, suffix and period fields are read-only.
+            // When it is "F", the date and date-token fields are read-only.
+            RowRule rr3 = new RowRule("ReportOption", RuleCondition.Equals, "D");
             rr3.AddAction(RuleAction.AddControlSettings(this, "ReportParam.FiscalYear", SettingStyle.ReadOnly));
             rr3.AddAction(RuleAction.AddControlSettings(this, "ReportParam.FiscalYearSuffix", SettingStyle.ReadOnly));
             rr3.AddAction(RuleAction.AddControlSettings(this, "ReportParam.StartFiscalPeriod", SettingStyle.ReadOnly));
             rr3.AddAction(RuleAction.AddControlSettings(this, "ReportParam.EndFiscalPeriod", SettingStyle.ReadOnly));
             ReportParmsView.AddRowRule(rr3);
 
-            RowRule rr4 = new RowRule("ReportOption", RuleCondition.Equals, "D");
+            RowRule rr4 = new RowRule("ReportOption", RuleCondition.Equals, "F");
             rr4.AddAction(RuleAction.AddControlSettings(this, "ReportParam.StartDate", SettingStyle.ReadOnly));
             rr4.AddAction(RuleAction.AddControlSettings(this, "ReportParam.EndDate", SettingStyle.ReadOnly));
             rr4.AddAction(RuleAction.AddControlSettings(this, "ReportParam.StartDateToken", SettingStyle.ReadOnly));
