@@ -32,6 +32,10 @@ public class AccountTests : FormTest
         Assert.Equal("4000", Find<EpiTextBox>("txtNatAccFromCode").Text);
         Assert.Equal("Sales", Find<EpiTextBox>("txtNatAccFromName").Text);
 
+        Type("txtNatAccFromCode", "");
+        Assert.Equal("", Params["NatAccFrom"]);
+        Assert.Equal("", Find<EpiTextBox>("txtNatAccFromName").Text);
+
         Type("txtNatAccToCode", "9999");
         Assert.Equal("", Params["NatAccTo"]);
         Assert.Equal("", Find<EpiTextBox>("txtNatAccToCode").Text);
@@ -76,5 +80,12 @@ public class AccountTests : FormTest
         Assert.Equal("LOCAL", Params["BookID"]);
         Assert.Equal("LOCALCHART", Params["COACode"]);
         Assert.Equal("Book NONE is not valid.", EpiMessageBox.Shown.Last());
+    }
+
+    [Fact]
+    public void The_adapter_connects_only_for_a_sender_that_carries_a_session()
+    {
+        var error = Assert.Throws<ApplicationException>(() => new Erp.Adapters.AnnualJournalAdapter(new object()).BOConnect());
+        Assert.Equal("The sender does not carry a session, so the report business object cannot be created.", error.Message);
     }
 }
