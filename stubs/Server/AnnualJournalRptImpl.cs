@@ -25,8 +25,9 @@ namespace Erp.Proxy.Rpt
             var data = new AnnualJournalRptDataSet();
             var book = Rows("Book").First(b => (bool)b["MainBook"]);
             var row = data.AnnualJournalParams.NewRow();
-            row["JournalCodesAvailable"] = string.Join("~", Rows("Journal").Select(j => j["JournalCode"] + "`" + j["Description"]));
-            row["JournalCodeList"] = string.Join("~", Rows("Journal").Select(j => j["JournalCode"]));
+            GetJournalCodes(out var available, out var selectable);
+            row["JournalCodesAvailable"] = available;
+            row["JournalCodeList"] = selectable;
             row["BookID"] = book["BookID"];
             row["COACode"] = book["COACode"];
             row["FiscalYear"] = DateTime.Today.Year;
@@ -69,8 +70,7 @@ namespace Erp.Proxy.Rpt
 
         public void SubmitToAgent(AnnualJournalRptDataSet ds, string agentID, long agentSchedNum, int agentTaskNum, string programName)
         {
-            var task = new AnnualJournalRptDataSet();
-            task.Merge(ds.AnnualJournalParams);
+            var task = CopyOf(ds);
             int number = agentTaskNum != 0 ? agentTaskNum : ServerStore.Next(Session, "agent-task-");
             task.AnnualJournalParams.Rows[0]["AgentTaskNum"] = number;
             ServerStore.Save(Session, "agent-task-" + number, task);
@@ -87,9 +87,7 @@ namespace Erp.Proxy.Rpt
 
         public void SaveDefaults(AnnualJournalRptDataSet ds)
         {
-            var defaults = new AnnualJournalRptDataSet();
-            defaults.Merge(ds.AnnualJournalParams);
-            ServerStore.Save(Session, "defaults-" + Session.UserID, defaults);
+            ServerStore.Save(Session, "defaults-" + Session.UserID, CopyOf(ds));
         }
 
         public void GetDefaults(AnnualJournalRptDataSet ds) => Replace(ds, "defaults-" + Session.UserID);
@@ -99,8 +97,7 @@ namespace Erp.Proxy.Rpt
         public void SaveProcessTask(string programName, AnnualJournalRptDataSet ds)
         {
             int number = ServerStore.Next(Session, "process-task-");
-            var task = new AnnualJournalRptDataSet();
-            task.Merge(ds.AnnualJournalParams);
+            var task = CopyOf(ds);
             task.AnnualJournalParams.Rows[0]["ProcessTaskNum"] = number;
             ServerStore.Save(Session, "process-task-" + number, task);
             Console.WriteLine($"Saved process task {number} of {programName}");
@@ -110,6 +107,13 @@ namespace Erp.Proxy.Rpt
         {
             if (!Replace(ds, "process-task-" + ds.AnnualJournalParams.Rows[0]["ProcessTaskNum"]))
                 throw new BusinessObjectException($"Process task {ds.AnnualJournalParams.Rows[0]["ProcessTaskNum"]} does not exist.");
+        }
+
+        static AnnualJournalRptDataSet CopyOf(AnnualJournalRptDataSet ds)
+        {
+            var copy = new AnnualJournalRptDataSet();
+            copy.Merge(ds.AnnualJournalParams);
+            return copy;
         }
 
         /// <summary>Puts the stored parameter row in place of the one in ds; false when none is stored.</summary>
