@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Ice.Lib.Framework
@@ -34,28 +33,20 @@ namespace Ice.Lib.Framework
         public string EpiLabel { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
         IEnumerable<EpiBinder> IEpiBound.Binders => new[] { binder };
-        protected override void OnValidated(EventArgs e) { base.OnValidated(e); binder.Write(Text); }
+        /// <summary>The value written into the column when the user leaves the field.</summary>
+        protected virtual object EditedValue => Text;
+        protected override void OnValidated(EventArgs e) { base.OnValidated(e); binder.Write(EditedValue); }
         public void BeginInit() { }
         public void EndInit() { }
     }
 
-    public class EpiNumericEditor : TextBox, System.ComponentModel.ISupportInitialize, IEpiBound
+    public class EpiNumericEditor : EpiTextBox
     {
-        readonly EpiBinder binder;
-        public EpiNumericEditor() { binder = new EpiBinder(this, () => EpiBinding, () => Text = Convert.ToString(binder.Value), ro => ReadOnly = ro); }
-        public string EpiBinding { get; set; }
-        public string DBColumn { get; set; }
-        public string EpiGuid { get; set; }
-        public string EpiLabel { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; }
         public bool AlwaysInEditMode { get; set; }
         public string MaskInput { get; set; }
         public bool Nullable { get; set; }
         public char PromptChar { get; set; }
-        IEnumerable<EpiBinder> IEpiBound.Binders => new[] { binder };
-        protected override void OnValidated(EventArgs e) { base.OnValidated(e); binder.Write(Nullable && Text.Trim() == "" ? DBNull.Value : (object)Text.Trim()); }
-        public void BeginInit() { }
-        public void EndInit() { }
+        protected override object EditedValue => Nullable && Text.Trim() == "" ? DBNull.Value : (object)Text.Trim();
     }
 
     public class EpiCheckBox : CheckBox, System.ComponentModel.ISupportInitialize, IEpiBound
