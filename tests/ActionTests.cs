@@ -45,6 +45,7 @@ public class ActionTests : FormTest
         Type("txtNatAccFromCode", "4000");
         Find<EpiUltraCombo>("cboSchedule").SelectedIndex = 2;
         Find<EpiCheckBox>("chkRecurring").Checked = true;
+        Find<EpiUltraCombo>("cboStyle").SelectedIndex = 1;
 
         Tool("PrintTool").PerformClick();
         Assert.StartsWith("SubmitToAgent SystemTaskAgent task 1 of Erp.UIRpt.AnnualJournalRpt: Print print=Server schedule=2 recurring=True UIXml=present ", LastRequest);
@@ -56,6 +57,7 @@ public class ActionTests : FormTest
         Assert.Equal("Sales", Find<EpiTextBox>("txtNatAccFromName").Text);
         Assert.Equal("Month End", Find<EpiUltraCombo>("cboSchedule").Text);
         Assert.False(Find<EpiUltraCombo>("cboSchedule").Enabled);
+        Assert.Equal("Summary by Journal", Find<EpiUltraCombo>("cboStyle").Text);
     }
 
     [Fact]
@@ -82,6 +84,7 @@ public class ActionTests : FormTest
         Open();
         Type("txtNatAccToCode", "5000");
         Find<EpiRadioButton>("radDateRange").PerformClick();
+        RemoveFirstJournal();
         Tool("ProcessTool").PerformClick();
         Assert.True(File.Exists(Path.Combine(ServerFolder, "process-task-1.xml")));
         Form.Close();
@@ -90,6 +93,13 @@ public class ActionTests : FormTest
         Assert.Equal("5000", Find<EpiTextBox>("txtNatAccToCode").Text);
         Assert.Equal("Cost of Sales", Find<EpiTextBox>("txtNatAccToName").Text);
         Assert.True(Find<EpiRadioButton>("radDateRange").Checked);
+        Assert.Equal("Some Selected", Find<EpiTextBox>("txtJournals").Text);
+        Form.Close();
+
+        Open(new ProcessArgs { processSystemCode = "Erp", taskNum = 99 });
+        Assert.Equal("Process task 99 does not exist.", EpiMessageBox.Shown.Last());
+        Assert.True(Form.Visible);
+        Assert.Equal("All Selected", Find<EpiTextBox>("txtJournals").Text);
     }
 
     [Fact]
@@ -99,11 +109,13 @@ public class ActionTests : FormTest
         Type("txtNatAccFromCode", "1000");
         Type("txtNatAccToCode", "5000");
         Find<EpiRadioButton>("radDateRange").PerformClick();
+        RemoveFirstJournal();
 
         Tool("ClearTool").PerformClick();
         Assert.Equal(new[] { "", "", "", "" }, new[] { "txtNatAccFromCode", "txtNatAccFromName", "txtNatAccToCode", "txtNatAccToName" }.Select(n => Find<EpiTextBox>(n).Text));
         Assert.Equal("F", Params["ReportOption"]);
         Assert.True(Find<EpiRadioButton>("radFiscalPeriod").Checked);
+        Assert.Equal("All Selected", Find<EpiTextBox>("txtJournals").Text);
     }
 
     [Fact]

@@ -5,12 +5,6 @@ using Xunit;
 
 public class FieldTests : FormTest
 {
-    void ShowTab(string name)
-    {
-        var page = Find<TabPage>(name);
-        ((TabControl)page.Parent).SelectedTab = page;
-    }
-
     [Fact]
     public void Combos_hold_the_servers_lists_with_the_main_book_chosen()
     {
@@ -27,11 +21,7 @@ public class FieldTests : FormTest
     public void Picking_journals_sets_the_list_and_the_Journals_box()
     {
         Open();
-        ShowTab("Journals");
-        var selected = Find<ListBox>("lstSelected");
-
-        selected.SetSelected(0, true);
-        Find<Button>("btnRemove").PerformClick();
+        RemoveFirstJournal();
         Assert.Equal("PJ~SJ~CD", Params["JournalCodeList"]);
         Assert.Equal("Some Selected", Find<EpiTextBox>("txtJournals").Text);
         Assert.Equal(new[] { "General Journal" }, Find<ListBox>("lstAvailable").Items.Cast<System.Data.DataRowView>().Select(r => r["Desc"]));

@@ -38,6 +38,15 @@ public abstract class FormTest : IDisposable
         Find<Control>(name == "txtUserDesc" ? "txtFiscYrSuffix" : "txtUserDesc").Focus();
     }
 
+    /// <summary>On the Journals tab, moves the first selected journal back to Available.</summary>
+    protected void RemoveFirstJournal()
+    {
+        var page = Find<TabPage>("Journals");
+        ((TabControl)page.Parent).SelectedTab = page;
+        Find<ListBox>("lstSelected").SetSelected(0, true);
+        Find<Button>("btnRemove").PerformClick();
+    }
+
     protected ToolStripItem Tool(string key) => Items(new Control[] { Form }).First(i => i.Name == key);
 
     static System.Collections.Generic.IEnumerable<ToolStripItem> Items(System.Collections.Generic.IEnumerable<Control> controls) =>

@@ -30,7 +30,8 @@ namespace Ice.Lib.Framework
         internal void Open()
         {
             SetDisplay();
-            OnFormLoaded();
+            try { OnFormLoaded(); }
+            catch (System.Exception ex) { ExceptionBox.Show(ex); }
         }
 
         /// <summary>Binds every Epi control of the form to its view and shows the form.</summary>
@@ -43,7 +44,7 @@ namespace Ice.Lib.Framework
         internal static IEnumerable<EpiBinder> Binders(Control parent) =>
             parent.Controls.Cast<Control>().SelectMany(c => (c is IEpiBound bound ? bound.Binders : Enumerable.Empty<EpiBinder>()).Concat(Binders(c)));
 
-        /// <summary>Runs once the form is shown: where a form loads the task it was opened on.</summary>
+        /// <summary>Runs once the form is shown: where a form loads the task it was opened on. A refusal is shown in a message.</summary>
         protected virtual void OnFormLoaded() { }
 
         /// <summary>The stand-in has no toolbar images; this is where the form hands its toolbars to the base, which routes their clicks.</summary>

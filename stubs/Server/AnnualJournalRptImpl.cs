@@ -82,6 +82,7 @@ namespace Erp.Proxy.Rpt
             var task = new AnnualJournalRptDataSet();
             if (!ServerStore.Load(Session, "agent-task-" + agentTaskNum, task))
                 throw new BusinessObjectException($"Agent task {agentTaskNum} does not exist.");
+            foreach (var style in Rows("ReportStyle")) task.ReportStyle.Rows.Add(style.ItemArray);
             return task;
         }
 

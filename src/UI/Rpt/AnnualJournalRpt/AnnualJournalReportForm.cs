@@ -744,10 +744,11 @@ namespace Erp.UI.Rpt.AnnualJournalRpt
 		{
 			try
 			{
-				// Order matters: old values are cleared, fresh parameters are fetched, then
-				// Initialize tells bound controls to reload.
+				// Order matters: old values are cleared, fresh parameters are fetched, the Journals
+				// box is recomputed, then Initialize tells bound controls to reload.
 				trans.clearNatAccValues();
 				this.trans.GetNewParameters();
+				this.trans.UpdateSelectedJournal();
 				this.trans.ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, 0, Transaction.NotifyType.Initialize));
 			}
 			catch

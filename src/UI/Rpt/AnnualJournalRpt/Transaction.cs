@@ -640,6 +640,7 @@ namespace Erp.UI.Rpt.AnnualJournalRpt
         {
            clearFilters();
            UpdateSegValsNames();
+           UpdateSelectedJournal();
         }
 
         public void UpdateSegValsNames()
