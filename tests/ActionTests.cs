@@ -58,6 +58,11 @@ public class ActionTests : FormTest
         Assert.Equal("Month End", Find<EpiUltraCombo>("cboSchedule").Text);
         Assert.False(Find<EpiUltraCombo>("cboSchedule").Enabled);
         Assert.Equal("Summary by Journal", Find<EpiUltraCombo>("cboStyle").Text);
+
+        var adapter = new Erp.Adapters.AnnualJournalAdapter(Launch);
+        adapter.BOConnect();
+        adapter.GetParamsFromAgent(AnnualJournalRptImpl.AgentID, 2, 1);
+        Assert.Equal("4000", adapter.ReportData.AnnualJournalParams.Rows[0]["NatAccFrom"]);
     }
 
     [Fact]

@@ -110,9 +110,9 @@ namespace Erp.Adapters
             {
                 Erp.Rpt.AnnualJournalRptDataSet retVal;
                 retVal = reportBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-                // The agent's parameters replace local data only when a parameter row already
-                // exists; with no rows the fetched result is discarded.
-                if (reportData.AnnualJournalParams.Count > 0)
+                // The agent's parameters replace local data only when the agent returned a
+                // parameter row; with no rows the local data are kept.
+                if (retVal.AnnualJournalParams.Count > 0)
                 {
                     reportData.Clear();
                     reportData.Merge(retVal, false, MissingSchemaAction.Ignore);

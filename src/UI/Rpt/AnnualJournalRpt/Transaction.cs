@@ -281,7 +281,7 @@ namespace Erp.UI.Rpt.AnnualJournalRpt
         protected override void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
         {
             adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-            // loadParams reads parameter row 0, so it is skipped when the agent returned no row.
+            // loadParams reads parameter row 0, so it is skipped when there is no parameter row.
             if (ReportParmsView.dataView.Count > 0)
             {
                 loadParams();
@@ -435,6 +435,7 @@ namespace Erp.UI.Rpt.AnnualJournalRpt
             }
             catch (Exception ex)
             {
+                suppressColumnChangingEvent = false;
                 ExceptionBox.Show(ex);
             }
         }
