@@ -103,13 +103,13 @@ namespace Erp.Adapters
          /// <summary>
         /// adapter wrapper for the GetParamsFromAgent method of the reportBO
         /// </summary>
-        public bool GetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public bool GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
            bool returnValue = true;
             try
             {
                 Erp.Rpt.AnnualJournalRptDataSet retVal;
-                retVal = reportBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+                retVal = reportBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
                 // The agent's parameters replace local data only when the agent returned a
                 // parameter row; with no rows the local data are kept.
                 if (retVal.AnnualJournalParams.Count > 0)
@@ -166,14 +166,14 @@ namespace Erp.Adapters
         /// <summary>
         /// adapter wrapper for the SubmitToAgent method of the reportBO
         /// </summary>
-        public bool SubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public bool SubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             bool returnValue = true;
             try
             {
                 // The string names this launcher's program so the agent can rerun the same report;
                 // it must match the value passed to SaveProcessTask.
-                reportBO.SubmitToAgent(reportData, agentID, angetSchedNum, agentTaskNum,"Erp.UIRpt.AnnualJournalRpt");
+                reportBO.SubmitToAgent(reportData, agentID, agentSchedNum, agentTaskNum,"Erp.UIRpt.AnnualJournalRpt");
             }
             catch
             {

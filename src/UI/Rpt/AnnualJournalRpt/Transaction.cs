@@ -270,17 +270,17 @@ namespace Erp.UI.Rpt.AnnualJournalRpt
         /// <summary>
         /// Overrides base for this function. Calls ReportProcAdapter for Data.
         /// </summary>
-        protected override void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        protected override void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             preSubmit();
-            adapter.SubmitToAgent(agentID, angetSchedNum, agentTaskNum);
+            adapter.SubmitToAgent(agentID, agentSchedNum, agentTaskNum);
         }//end adapterSubmitToAgent
         /// <summary>
         /// Overrides base for this function. Calls ReportProcAdapter for Data.
         /// </summary>
-        protected override void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        protected override void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-            adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+            adapter.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
             // loadParams reads parameter row 0, so it is skipped when there is no parameter row.
             if (ReportParmsView.dataView.Count > 0)
             {
