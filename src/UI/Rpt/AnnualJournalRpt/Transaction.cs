@@ -202,29 +202,29 @@ namespace Erp.UI.Rpt.AnnualJournalRpt
         {
             // While no schedule is chosen (0), RecurringTask is read-only. Once a task number is
             // set, the schedule becomes read-only.
-            RowRule rr1 = new RowRule("AgentSchedNum", RuleCondition.Equals, 0);
-            rr1.AddAction(RuleAction.AddControlSettings(this, "ReportParam.RecurringTask", SettingStyle.ReadOnly));
-            ReportParmsView.AddRowRule(rr1);
+            RowRule noScheduleRule = new RowRule("AgentSchedNum", RuleCondition.Equals, 0);
+            noScheduleRule.AddAction(RuleAction.AddControlSettings(this, "ReportParam.RecurringTask", SettingStyle.ReadOnly));
+            ReportParmsView.AddRowRule(noScheduleRule);
 
-            RowRule rr2 = new RowRule("AgentTaskNum", RuleCondition.NotEqual, 0);
-            rr2.AddAction(RuleAction.AddControlSettings(this, "ReportParam.AgentSchedNum", SettingStyle.ReadOnly));
-            ReportParmsView.AddRowRule(rr2);
+            RowRule agentTaskRule = new RowRule("AgentTaskNum", RuleCondition.NotEqual, 0);
+            agentTaskRule.AddAction(RuleAction.AddControlSettings(this, "ReportParam.AgentSchedNum", SettingStyle.ReadOnly));
+            ReportParmsView.AddRowRule(agentTaskRule);
 
             // When ReportOption is "D", the fiscal year, suffix and period fields are read-only.
             // When it is "F", the date and date-token fields are read-only.
-            RowRule rr3 = new RowRule("ReportOption", RuleCondition.Equals, "D");
-            rr3.AddAction(RuleAction.AddControlSettings(this, "ReportParam.FiscalYear", SettingStyle.ReadOnly));
-            rr3.AddAction(RuleAction.AddControlSettings(this, "ReportParam.FiscalYearSuffix", SettingStyle.ReadOnly));
-            rr3.AddAction(RuleAction.AddControlSettings(this, "ReportParam.StartFiscalPeriod", SettingStyle.ReadOnly));
-            rr3.AddAction(RuleAction.AddControlSettings(this, "ReportParam.EndFiscalPeriod", SettingStyle.ReadOnly));
-            ReportParmsView.AddRowRule(rr3);
+            RowRule dateRangeRule = new RowRule("ReportOption", RuleCondition.Equals, "D");
+            dateRangeRule.AddAction(RuleAction.AddControlSettings(this, "ReportParam.FiscalYear", SettingStyle.ReadOnly));
+            dateRangeRule.AddAction(RuleAction.AddControlSettings(this, "ReportParam.FiscalYearSuffix", SettingStyle.ReadOnly));
+            dateRangeRule.AddAction(RuleAction.AddControlSettings(this, "ReportParam.StartFiscalPeriod", SettingStyle.ReadOnly));
+            dateRangeRule.AddAction(RuleAction.AddControlSettings(this, "ReportParam.EndFiscalPeriod", SettingStyle.ReadOnly));
+            ReportParmsView.AddRowRule(dateRangeRule);
 
-            RowRule rr4 = new RowRule("ReportOption", RuleCondition.Equals, "F");
-            rr4.AddAction(RuleAction.AddControlSettings(this, "ReportParam.StartDate", SettingStyle.ReadOnly));
-            rr4.AddAction(RuleAction.AddControlSettings(this, "ReportParam.EndDate", SettingStyle.ReadOnly));
-            rr4.AddAction(RuleAction.AddControlSettings(this, "ReportParam.StartDateToken", SettingStyle.ReadOnly));
-            rr4.AddAction(RuleAction.AddControlSettings(this, "ReportParam.EndDateToken", SettingStyle.ReadOnly));
-            ReportParmsView.AddRowRule(rr4);
+            RowRule fiscalPeriodRule = new RowRule("ReportOption", RuleCondition.Equals, "F");
+            fiscalPeriodRule.AddAction(RuleAction.AddControlSettings(this, "ReportParam.StartDate", SettingStyle.ReadOnly));
+            fiscalPeriodRule.AddAction(RuleAction.AddControlSettings(this, "ReportParam.EndDate", SettingStyle.ReadOnly));
+            fiscalPeriodRule.AddAction(RuleAction.AddControlSettings(this, "ReportParam.StartDateToken", SettingStyle.ReadOnly));
+            fiscalPeriodRule.AddAction(RuleAction.AddControlSettings(this, "ReportParam.EndDateToken", SettingStyle.ReadOnly));
+            ReportParmsView.AddRowRule(fiscalPeriodRule);
         }
 
         /// <summary>
