@@ -108,8 +108,7 @@ namespace Erp.Adapters
            bool returnValue = true;
             try
             {
-                Erp.Rpt.AnnualJournalRptDataSet retVal;
-                retVal = reportBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
+                Erp.Rpt.AnnualJournalRptDataSet retVal = reportBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
                 // The agent's parameters replace local data only when the agent returned a
                 // parameter row; with no rows the local data are kept.
                 if (retVal.AnnualJournalParams.Count > 0)
@@ -134,7 +133,7 @@ namespace Erp.Adapters
             string returnValue = "";
             try
             {
-                returnValue = reportBO.GetTokenList(tokenDataType);;
+                returnValue = reportBO.GetTokenList(tokenDataType);
             }
             catch
             {

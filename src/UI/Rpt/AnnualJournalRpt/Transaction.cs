@@ -17,7 +17,7 @@ namespace Erp.UI.Rpt.AnnualJournalRpt
 	/// <summary>
     /// Main interaction for the Annual Journal Report process.  
     /// Loads all EpiDataViews.
-    /// Inteacts with the DataSet and network connection.
+    /// Interacts with the DataSet and network connection.
    /// </summary>
 	public class Transaction : EpiReportTransaction
     {
@@ -334,8 +334,7 @@ namespace Erp.UI.Rpt.AnnualJournalRpt
         /// <returns></returns>
         protected override bool adapterGetDefaults()
         {
-            bool bOK = false;
-            bOK = adapter.GetDefaults();
+            bool bOK = adapter.GetDefaults();
             // After defaults load, the segment lookups are refreshed and bound controls are
             // notified. The adapter's result is returned either way.
             if (ReportParmsView.dataView.Count > 0)
@@ -399,7 +398,7 @@ namespace Erp.UI.Rpt.AnnualJournalRpt
                 searchOptions.CustomArgs["SearchForm"] = "SegValSegNbrSearchForm";
                 searchOptions.CustomArgs["COACode"] = this.ReportParmsView.dataView[0]["COACode"];
 
-                retDs = (DataSet)ProcessCaller.LaunchSearch(this, "COASegValuesAdapter", (SearchOptions)searchOptions);
+                retDs = (DataSet)ProcessCaller.LaunchSearch(this, "COASegValuesAdapter", searchOptions);
 
                 // A cancelled search, or one with no rows, leaves the parameter row unchanged.
                 if (retDs != null && retDs.Tables[0].Rows.Count > 0)
@@ -463,14 +462,14 @@ namespace Erp.UI.Rpt.AnnualJournalRpt
                 // "SegmentNbr = 1 and COACode = 'MAIN' and SegmentCode = '4000'".
                 whereSegVal = String.Format("{0} SegmentNbr = 1 ", whereSegVal);
                 whereSegVal = whereSegVal + "and COACode = '" + this.ReportParmsView.dataView[this.ReportParmsView.Row]["COACode"].ToString().Replace("'", "''") + "' ";
-                whereSegVal = whereSegVal + "and SegmentCode = '" + (currValue == null ? null : currValue.Replace("'", "''")) + "'";
+                whereSegVal = whereSegVal + "and SegmentCode = '" + currValue?.Replace("'", "''") + "'";
                 searchOptions.PreLoadSearchFilter = whereSegVal;
                 searchOptions.DataSetMode = DataSetMode.RowsDataSet;
                 searchOptions.SelectMode = SelectMode.SingleSelect;
                 searchOptions.CustomArgs["SearchForm"] = "SegValSegNbrSearchForm";
                 searchOptions.CustomArgs["COACode"] = this.ReportParmsView.dataView[0]["COACode"];
 
-                retDs = (DataSet)ProcessCaller.LaunchSearch(this, "COASegValuesAdapter", (SearchOptions)searchOptions);
+                retDs = (DataSet)ProcessCaller.LaunchSearch(this, "COASegValuesAdapter", searchOptions);
                 // With no matching rows, the cached rows are left as they are. False is returned
                 // only when an exception was caught.
                 if (retDs != null && retDs.Tables[0].Rows.Count > 0)
